@@ -81,7 +81,12 @@ namespace NumMagicCube
             if (SrsNum_chk.Checked)
             {
                 StringBuilder sb = new StringBuilder();
-                int length = Convert.ToInt32(SrsNum_cmb.Text);
+                int length;
+                if (!int.TryParse(SrsNum_cmb.Text, out length))
+                {
+                    MessageBox.Show("位数必须为数字!", "提示");
+                    return;
+                }
                 sb.Append("(");
                 // Builds one alternation over all ten digits, e.g. length 3 gives
                 // "(0{3}|1{3}|...|9{3})", which matches any run of three identical digits.
@@ -100,7 +105,12 @@ namespace NumMagicCube
             if (IncSrNum_chk.Checked)
             {
                 StringBuilder sb = new StringBuilder();
-                int length = Convert.ToInt32(IncSrNum_cmb.Text);
+                int length;
+                if (!int.TryParse(IncSrNum_cmb.Text, out length))
+                {
+                    MessageBox.Show("个数必须为数字!", "提示");
+                    return;
+                }
                 int digit = 0;
                 if (IncSrNum_txt.Text.Length > 0 && IncSrNum_txt.Text[0] >= '0' && IncSrNum_txt.Text[0] <= '9')
                 {

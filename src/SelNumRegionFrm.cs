@@ -241,32 +241,32 @@ namespace NumMagicCube
         private void Cmmc_rdo_CheckedChanged(object sender, EventArgs e)
         {
             // Only a city node (level 1) refreshes the list under the new filter.
-            if (treeView1.SelectedNode.Level == 1)
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Level == 1)
                 showRegionNum(treeView1.SelectedNode.Text);
 
         }
 
         private void Cutc_rdo_CheckedChanged(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode.Level == 1)
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Level == 1)
                 showRegionNum(treeView1.SelectedNode.Text);
         }
 
         private void Ctc_rdo_CheckedChanged(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode.Level == 1)
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Level == 1)
                 showRegionNum(treeView1.SelectedNode.Text);
         }
 
         private void All_rdo_CheckedChanged(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode.Level == 1)
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Level == 1)
                 showRegionNum(treeView1.SelectedNode.Text);
         }
 
         private void Diy_rdo_CheckedChanged(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode.Level == 1)
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Level == 1)
                 showRegionNum(treeView1.SelectedNode.Text);
         }
 

@@ -38,15 +38,20 @@ namespace NumMagicCube.Tests
         }
 
         [Fact]
-        public void emptyStringKeepsTheDialogOpen_nothingCheckedGivesNull_andEnterConfirms()
+        public void emptyInputKeepsTheDialogOpen_nothingCheckedGivesNull_andEnterConfirms()
         {
             using (MoveByGrpFrm frm = open())
             {
-                Ui.find<CheckBox>(frm, "IncStr_chk").Checked = true;
-                Assert.Equal(new[] { "提示" }, Ui.closeBoxes(frm, Ui.find<Button>(frm, "Ok_btn").PerformClick));
-                Assert.Equal(DialogResult.None, frm.DialogResult);
+                foreach (string box in new[] { "IncStr", "SrsNum", "IncSrNum" })
+                {
+                    Ui.find<CheckBox>(frm, box + "_chk").Checked = true;
+                    if (box != "IncStr")
+                        Ui.find<ComboBox>(frm, box + "_cmb").Text = "";
+                    Assert.Equal(new[] { "提示" }, Ui.closeBoxes(frm, Ui.find<Button>(frm, "Ok_btn").PerformClick));
+                    Assert.Equal(DialogResult.None, frm.DialogResult);
+                    Ui.find<CheckBox>(frm, box + "_chk").Checked = false;
+                }
 
-                Ui.find<CheckBox>(frm, "IncStr_chk").Checked = false;
                 Ui.find<Button>(frm, "Ok_btn").PerformClick();
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
                 Assert.Null(frm.patterns);

@@ -67,7 +67,7 @@ namespace NumMagicCube.Tests
         }
 
         [Fact]
-        public void carrierFilterKeepsOnlyThatCarriersPrefixes()
+        public void carrierFilterKeepsOnlyThatCarriersPrefixes_evenWithNoCitySelected()
         {
             using (SelNumRegionFrm frm = open())
             {
@@ -78,6 +78,13 @@ namespace NumMagicCube.Tests
                 Assert.Equal(new[] { "1860000" }, listed(frm));
                 Ui.find<RadioButton>(frm, "Ctc_rdo").Checked = true;
                 Assert.Equal(new[] { "1330000", "1349000", "1532000" }, listed(frm));
+            }
+            DataMoudle.prvcCityData.Clear();
+            using (SelNumRegionFrm frm = new SelNumRegionFrm())
+            {
+                frm.Show();
+                Ui.find<RadioButton>(frm, "Cmmc_rdo").Checked = true;
+                Assert.Empty(listed(frm));
             }
         }
 
