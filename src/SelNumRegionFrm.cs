@@ -101,7 +101,7 @@ namespace NumMagicCube
                 foreach (string key in strList)
                 {
                     string filter = ""; // 运算商过滤正则表达式
-                    bool flag = false;  // DIY过滤标识
+                    bool isDiy = false;  // DIY过滤标识
                     bool isOut = false;
                     if (All_rdo.Checked)
                     {
@@ -121,7 +121,7 @@ namespace NumMagicCube
                     }
                     else
                     {
-                        flag = true;
+                        isDiy = true;
                     }
                     HashSet<string> tempSet = DataMoudle.regionData[key];
                     Regex reg = null;
@@ -138,7 +138,7 @@ namespace NumMagicCube
                         }
                         listBox1.EndUpdate();
                     }
-                    else if (flag)
+                    else if (isDiy)
                     {
                         // A null range means the input was rejected, so nothing is listed for this
                         // key.
@@ -150,8 +150,8 @@ namespace NumMagicCube
                             {
                                 // Items must be numeric strings, compared as 7-digit prefixes
                                 // against the padded range.
-                                long range = Convert.ToInt32(item);
-                                if (range >= rangeNums[0] && range <= rangeNums[1])
+                                long numHead = Convert.ToInt32(item);
+                                if (numHead >= rangeNums[0] && numHead <= rangeNums[1])
                                 {
                                     listBox1.Items.Add(item);
                                     numCount++;
@@ -229,11 +229,11 @@ namespace NumMagicCube
             pressLimit(e, NumRegion_txt2);
         }
 
-        private void pressLimit(KeyPressEventArgs e, TextBox textBox1)
+        private void pressLimit(KeyPressEventArgs e, TextBox textBox)
         {
             // Accepts digits while the text is under 7 characters or a selection will be replaced.
             // Backspace (8) is always accepted.
-            if (!((!(e.KeyChar < 48 || e.KeyChar > 57 || textBox1.Text.Length >= 7 && textBox1.SelectedText.Length == 0)) || (e.KeyChar == 8)))
+            if (!((!(e.KeyChar < 48 || e.KeyChar > 57 || textBox.Text.Length >= 7 && textBox.SelectedText.Length == 0)) || (e.KeyChar == 8)))
             {
                 e.Handled = true;
             }
