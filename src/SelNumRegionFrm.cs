@@ -124,7 +124,6 @@ namespace NumMagicCube
                         isDiy = true;
                     }
                     HashSet<string> tempSet = DataMoudle.regionData[key];
-                    Regex reg = null;
                     // The bar is sized per key and reset to 0 after that key's items.
                     progressBar1.Maximum = tempSet.Count;
                     if (isOut)
@@ -163,7 +162,7 @@ namespace NumMagicCube
                     }
                     else if (filter.Length != 0)
                     {
-                        reg = new Regex(filter);
+                        Regex reg = new Regex(filter);
                         listBox1.BeginUpdate();
                         foreach (string item in tempSet)
                         {
