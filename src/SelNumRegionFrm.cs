@@ -232,7 +232,7 @@ namespace NumMagicCube
         {
             // Accepts digits while the text is under 7 characters or a selection will be replaced.
             // Backspace (8) is always accepted.
-            if (!((!(e.KeyChar < 48 || e.KeyChar > 57 || textBox.Text.Length >= 7 && textBox.SelectedText.Length == 0)) || (e.KeyChar == 8)))
+            if (!(!(e.KeyChar < '0' || e.KeyChar > '9' || textBox.Text.Length >= 7 && textBox.SelectedText.Length == 0) || e.KeyChar == 8))
             {
                 e.Handled = true;
             }
